@@ -83,9 +83,7 @@ namespace Evrerel.Core.Models
 		/// <returns>如果允许则为true，否则为false</returns>
 		public bool CanDo(int bitPos)
 		{
-			// Only the upper bound is checked. Passing 0 or a negative number shifts by a negative
-			// amount, and C# masks the shift count, so the result is not a reliable false.
-			if (bitPos <= 31)  // 位置应在1到31之间
+			if (bitPos >= 1 && bitPos <= 31)  // 位置应在1到31之间
 			{
 				int mask = 1 << (bitPos - 1);  // 创建位掩码
 				return (mask & Permission) == mask;  // 检查某位是否为1

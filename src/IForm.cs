@@ -18,7 +18,7 @@ namespace Evrerel.Core.Models
         /// </summary>
         DateTimeOffset? UpdateTimeLocal { get; set; }
         string UpdateUser { get; set; }
-        FormStatus Status { get; set; }
+        FlowStatus Status { get; set; }
         string Title { get; set; }
     }
 }

@@ -82,11 +82,8 @@ namespace Evrerel.Core.Models
         [Display(Name = "错误信息")]
         public string Error { get; set; }
 
-        /// <summary>
-        /// Despite its display name, this holds the form Id.
-        /// </summary>
         [MaxLength(40)]
-        [Display(Name = "公司代码")]
+        [Display(Name = "表单Id，用于分析")]
         public string FormId { get; set; }
 
         [MaxLength(40)]

@@ -24,10 +24,7 @@ namespace Evrerel.Core.Models
 		public string FlowType { get; set; }
 		[Display(Name = "签核意见")]
 		public string Comment { get; set; }
-		/// <summary>
-		/// Its Display text lists no code 6, though QueueSync may hold 6.
-		/// </summary>
-		[Display(Name = "同步类型。0:送签；2:签核通过；3:驳回；4:撤回；5:退回修改")]
+		[Display(Name = "同步类型。0:送签；2:签核通过；3:驳回；4:撤回；5:退回修改；6：强制撤回")]
 		public int SyncType { get; set; }
 
 		[Display(Name = "同步状态。0:新增；1:处理中；2:已处理；3:出错")]
