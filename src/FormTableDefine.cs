@@ -13,7 +13,7 @@ namespace Evrerel.Core.Models
 		/// </summary>
 		[Required]
 		[StringLength(40)]
-		[Display(Name = "表单类型IdId")]
+		[Display(Name = "表单类型Id")]
 		public string FlowTypeId { get; set; }
 
 		/// <summary>

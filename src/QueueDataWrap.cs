@@ -41,7 +41,7 @@ namespace Evrerel.Core.Models
         public string FormId { get; set; }
 
         [StringLength(40)]
-        [Display(Name = "流程单号")]
+        [Display(Name = "表单单号")]
         public string FormCode { get; set; }
 
         [StringLength(40)]
@@ -49,7 +49,7 @@ namespace Evrerel.Core.Models
         public string FlowId { get; set; }
 
         [StringLength(40)]
-        [Display(Name = "表单单号")]
+        [Display(Name = "流程单号")]
         public string FlowCode { get; set; }
 
         /// <summary>
@@ -97,6 +97,7 @@ namespace Evrerel.Core.Models
                 FormId = FormId,
                 Status = Status,
                 Error = Error,
+                UpdateTime = UpdateTime,
                 UpdateTimeLocal = UpdateTimeLocal,
                 UpdateUser = UpdateUser,
                 ApproveParameter = ApproveParameter,

@@ -122,6 +122,7 @@ namespace Evrerel.Core.Models
                 UserName = UserName,
                 Error = Error,
                 Id = base.Id,
+                UpdateTime = UpdateTime,
                 UpdateTimeLocal = UpdateTimeLocal,
                 UpdateUser = UpdateUser,
                 CCUser = CCUser,

@@ -69,6 +69,7 @@ namespace Evrerel.Core.Models
 				SP = SP,
 				Status = Status,
 				UpdateTime = UpdateTime,
+				UpdateTimeLocal = UpdateTimeLocal,
 				UpdateUser = UpdateUser,
 				CompanyId=CompanyId,
 				ScheduleTime=ScheduleTime

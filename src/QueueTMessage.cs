@@ -52,8 +52,8 @@ namespace Evrerel.Core.Models
 		public string Error { get; set; }
 
 		/// <summary>
-		/// Id is carried over, so the history row shares the queue row's key; CreateTime and
-		/// UpdateTimeLocal are copied but not UpdateTime.
+		/// Id is carried over, so the history row shares the queue row's key; CreateTime and both
+		/// update times are copied.
 		/// </summary>
 		public QueueTMessageHistory ToHistory()
 		{
@@ -70,6 +70,7 @@ namespace Evrerel.Core.Models
 				Status = Status,
 				Error = Error,
 				Id = Id,
+				UpdateTime = UpdateTime,
 				UpdateTimeLocal = UpdateTimeLocal,
 				UpdateUser = UpdateUser,
 				TemplateType=TemplateType,

@@ -53,11 +53,15 @@ namespace Evrerel.Core.Tests
         }
 
         [Fact]
-        public void ValidatorNamesATooLongQueueMessageFormIdAsTheFormId()
+        public void ValidatorNamesEachFieldByItsOwnLabel()
         {
             var message = new QueueMessage { ToUser = "to", Title = "title", FormId = new string('x', 41) };
+            var flow = new QueueFlow { CompanyCode = "C1", FormId = "F1", FormCode = new string('x', 41), FlowCode = new string('x', 41) };
 
             Assert.Contains("表单Id", ErrorFor(message, nameof(QueueMessage.FormId)));
+            Assert.Contains("表单单号", ErrorFor(flow, nameof(QueueFlow.FormCode)));
+            Assert.Contains("流程单号", ErrorFor(flow, nameof(QueueFlow.FlowCode)));
+            Assert.Equal("The 表单类型Id field is required.", ErrorFor(new FormTableDefine { TableName = "T" }, nameof(FormTableDefine.FlowTypeId)));
         }
 
         private static string ErrorFor(object model, string member)

@@ -44,14 +44,15 @@ namespace Evrerel.Core.Tests
 
         /// <summary>
         /// Fills every field of a queue row with its own value, archives it and compares each field
-        /// the history row holds, but the key and the time that the row's ToHistory doesn't copy.
+        /// the history row holds, both update times included, but the key where ToHistory gives a
+        /// new one.
         /// </summary>
         [Theory]
-        [InlineData(typeof(QueueFlow), false, nameof(BaseTable.UpdateTime))]
-        [InlineData(typeof(QueueMessage), true, nameof(BaseTable.UpdateTime))]
-        [InlineData(typeof(QueueSP), false, nameof(BaseTable.UpdateTimeLocal))]
-        [InlineData(typeof(QueueTMessage), true, nameof(BaseTable.UpdateTime))]
-        public void ToHistoryCarriesTheFieldsItsHistoryRowHolds(Type queueType, bool keepsKey, string notCopied)
+        [InlineData(typeof(QueueFlow), false)]
+        [InlineData(typeof(QueueMessage), true)]
+        [InlineData(typeof(QueueSP), false)]
+        [InlineData(typeof(QueueTMessage), true)]
+        public void ToHistoryCarriesTheFieldsItsHistoryRowHolds(Type queueType, bool keepsKey)
         {
             var row = Activator.CreateInstance(queueType);
             foreach (var property in queueType.GetProperties().Where(p => p.CanWrite))
@@ -59,7 +60,7 @@ namespace Evrerel.Core.Tests
 
             var history = queueType.GetMethod("ToHistory").Invoke(row, null);
 
-            foreach (var property in history.GetType().GetProperties().Where(p => p.Name != notCopied))
+            foreach (var property in history.GetType().GetProperties())
             {
                 var expected = queueType.GetProperty(property.Name).GetValue(row);
                 if (property.Name == nameof(BaseTable.Id) && !keepsKey)
