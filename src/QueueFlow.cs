@@ -88,7 +88,7 @@ namespace Evrerel.Core.Models
         /// </summary>
         public QueueFlowHistory ToHistory()
         {
-            var result = new QueueFlowHistory()
+            return new QueueFlowHistory()
             {
                 CompanyCode = CompanyCode,
                 CreateTime = CreateTime,
@@ -108,8 +108,6 @@ namespace Evrerel.Core.Models
                 FlowId = FlowId
 
             };
-
-            return result;
         }
     }
 

@@ -105,7 +105,7 @@ namespace Evrerel.Core.Models
         /// </summary>
         public QueueMessageHistory ToHistory()
         {
-            var result = new QueueMessageHistory()
+            return new QueueMessageHistory()
             {
                 CompanyCode = CompanyCode,
                 CreateTime = this.CreateTime,
@@ -128,8 +128,6 @@ namespace Evrerel.Core.Models
                 CCUser = CCUser,
                 BCCUser = BCCUser
             };
-
-            return result;
         }
 
     }

@@ -57,7 +57,7 @@ namespace Evrerel.Core.Models
 		public QueueSPHistory ToHistory()
 		{
 			// Adding a field here and to QueueSPHistory keeps the two in step.
-			var item = new QueueSPHistory
+			return new QueueSPHistory
 			{
 				CreateTime = CreateTime,
 				CreateUser = CreateUser,
@@ -74,7 +74,6 @@ namespace Evrerel.Core.Models
 				CompanyId=CompanyId,
 				ScheduleTime=ScheduleTime
 			};
-			return item;
 		}
     }
 }

@@ -57,7 +57,7 @@ namespace Evrerel.Core.Models
 		/// </summary>
 		public QueueTMessageHistory ToHistory()
 		{
-			var item = new QueueTMessageHistory
+			return new QueueTMessageHistory
 			{
 				CompanyCode = CompanyCode,
 				CreateTime = CreateTime,
@@ -76,7 +76,6 @@ namespace Evrerel.Core.Models
 				TemplateType=TemplateType,
 				Comment=Comment
 			};
-			return item;
 		}
 	}
 }
