@@ -33,7 +33,7 @@ namespace Evrerel.Core.Models
             Memo = memo;
             Operation = operation;
             Status = QueueStatus.New;
-            base.CreateUser = userId;
+            CreateUser = userId;
         }
 
 

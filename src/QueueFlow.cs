@@ -27,7 +27,7 @@ namespace Evrerel.Core.Models
             ApproveParameter = approveData;
             ServiceType = serviceType;
             EventType = eventType;
-            base.CreateUser = userId;
+            CreateUser = userId;
         }
 
         [Required]
